@@ -1,0 +1,61 @@
+package com.telvavo.zoom;
+
+/** The zoom and pan calls that the engine and every view share. */
+public interface ZoomApi {
+	int TRANSFORMATION_CENTER_INSIDE = 0;
+	int TRANSFORMATION_CENTER_CROP = 1;
+	int TRANSFORMATION_NONE = 2;
+	int TRANSFORMATION_GRAVITY_AUTO = 0;
+	int TYPE_ZOOM = 0;
+	int TYPE_REAL_ZOOM = 1;
+	float MIN_ZOOM_DEFAULT = 0.8f;
+	int MIN_ZOOM_DEFAULT_TYPE = TYPE_ZOOM;
+	float MAX_ZOOM_DEFAULT = 2.5f;
+	int MAX_ZOOM_DEFAULT_TYPE = TYPE_ZOOM;
+	int ALIGNMENT_DEFAULT = Alignment.CENTER;
+
+	float getZoom();
+	float getRealZoom();
+	float getMinZoom();
+	int getMinZoomType();
+	float getMaxZoom();
+	int getMaxZoomType();
+	AbsolutePoint getPan();
+	float getPanX();
+	float getPanY();
+	ScaledPoint getScaledPan();
+	float getScaledPanX();
+	float getScaledPanY();
+	void setMinZoom(float minZoom);
+	void setMinZoom(float minZoom, int type);
+	void setMaxZoom(float maxZoom);
+	void setMaxZoom(float maxZoom, int type);
+	void setTransformation(int transformation);
+	void setTransformation(int transformation, int gravity);
+	void setAlignment(int alignment);
+	void setAnimationDuration(long duration);
+	void setOverScrollHorizontal(boolean overScroll);
+	void setOverScrollVertical(boolean overScroll);
+	void setHorizontalPanEnabled(boolean enabled);
+	void setVerticalPanEnabled(boolean enabled);
+	void setOverPinchable(boolean overPinchable);
+	void setZoomEnabled(boolean enabled);
+	void setFlingEnabled(boolean enabled);
+	void setScrollEnabled(boolean enabled);
+	void setOneFingerScrollEnabled(boolean enabled);
+	void setTwoFingersScrollEnabled(boolean enabled);
+	void setThreeFingersScrollEnabled(boolean enabled);
+	void setAllowFlingInOverscroll(boolean allow);
+	void setOverPanRange(OverPanRangeProvider provider);
+	void setOverZoomRange(OverZoomRangeProvider provider);
+	void zoomTo(float zoom, boolean animate);
+	void zoomBy(float zoomFactor, boolean animate);
+	void zoomIn();
+	void zoomOut();
+	void realZoomTo(float realZoom, boolean animate);
+	void moveTo(float zoom, float x, float y, boolean animate);
+	void moveToCenter(Float zoom, boolean animate);
+	void panTo(float x, float y, boolean animate);
+	void panBy(float dx, float dy, boolean animate);
+	boolean cancelAnimations();
+}

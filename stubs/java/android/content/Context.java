@@ -1,0 +1,5 @@
+// Stand-in for Android's framework class of this name (not available off a device): only what the zoom library and its host call.
+package android.content;
+
+public class Context {
+}

@@ -1,0 +1,8 @@
+// Stand-in for Android's framework class of this name (not available off a device): only what the zoom library and its host call.
+package android.view;
+
+public interface SurfaceHolder {
+	interface Callback {
+		void surfaceDestroyed(SurfaceHolder holder);
+	}
+}
