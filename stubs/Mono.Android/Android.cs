@@ -49,6 +49,17 @@ namespace Android.OS {
 }
 
 namespace Android.Views {
+	[Flags]
+	public enum GravityFlags {
+		CenterHorizontal = 0x01,
+		Left = 0x03,
+		Right = 0x05,
+		CenterVertical = 0x10,
+		Center = 0x11,
+		Top = 0x30,
+		Bottom = 0x50,
+	}
+
 	public enum MotionEventActions {
 		Down = 0,
 		Up = 1,
