@@ -18,31 +18,47 @@ namespace ZoomLayout.Tests {
 			return (layout, child);
 		}
 
-		static long time = 1000;
+		static long time = 1000, down;
+		static (float x, float y) [] fingers = Array.Empty<(float x, float y)> ();
 
-		/// <summary>A gesture: each step the fingers' places; fingers join and leave with pointer events.</summary>
-		public static void Gesture (View view, int stepMillis, params (float x, float y) [] [] steps)
+		/// <summary>Fingers moving, one step each stepMillis: fingers join with pointer-down events.</summary>
+		public static void Drag (View view, int stepMillis, params (float x, float y) [] [] steps)
 		{
-			long down = time += 1000;
-			var previous = Array.Empty<(float x, float y)> ();
 			foreach (var step in steps) {
-				if (previous.Length == 0)
-					Send (view, down, MotionEventActions.Down, 0, step [..1]);
-				for (int i = Math.Max (1, previous.Length); i < step.Length; i++)
-					Send (view, down, MotionEventActions.PointerDown, i, step [..(i + 1)]);
+				if (fingers.Length == 0) {
+					down = time += 1000;
+					Send (view, MotionEventActions.Down, 0, step [..1]);
+				}
+				for (int i = Math.Max (1, fingers.Length); i < step.Length; i++)
+					Send (view, MotionEventActions.PointerDown, i, step [..(i + 1)]);
 				time += stepMillis;
-				Send (view, down, MotionEventActions.Move, 0, step);
-				previous = step;
+				Send (view, MotionEventActions.Move, 0, step);
+				fingers = step;
 			}
-			for (int i = previous.Length - 1; i > 0; i--)
-				Send (view, down, MotionEventActions.PointerUp, i, previous [..(i + 1)]);
-			Send (view, down, MotionEventActions.Up, 0, previous [..1]);
 		}
 
-		static void Send (View view, long down, MotionEventActions action, int index, (float x, float y) [] fingers)
+		/// <summary>The fingers leave, the last one at once after the last move.</summary>
+		public static void Release (View view)
 		{
-			var xs = Array.ConvertAll (fingers, f => f.x);
-			var ys = Array.ConvertAll (fingers, f => f.y);
+			for (int i = fingers.Length - 1; i > 0; i--)
+				Send (view, MotionEventActions.PointerUp, i, fingers [..(i + 1)]);
+			Send (view, MotionEventActions.Up, 0, fingers [..1]);
+			fingers = Array.Empty<(float x, float y)> ();
+		}
+
+		/// <summary>A drag of the given fingers along a straight line, in steps of the given pixels and milliseconds.</summary>
+		public static (float x, float y) [] [] Line ((float x, float y) [] from, float dx, float dy, int steps)
+		{
+			var line = new (float x, float y) [steps + 1] [];
+			for (int s = 0; s <= steps; s++)
+				line [s] = Array.ConvertAll (from, f => (f.x + dx * s / steps, f.y + dy * s / steps));
+			return line;
+		}
+
+		static void Send (View view, MotionEventActions action, int index, (float x, float y) [] at)
+		{
+			var xs = Array.ConvertAll (at, f => f.x);
+			var ys = Array.ConvertAll (at, f => f.y);
 			view.DispatchTouchEvent (MotionEvent.Obtain (down, time, action | (MotionEventActions) (index << (int) MotionEventActions.PointerIndexShift), xs, ys));
 		}
 	}
