@@ -136,7 +136,7 @@ namespace ZoomLayout.Tests {
 			layout.PanTo (100f, -1000f, false);
 			AssertScaledPan (0f, -600f, layout);
 			var pan = layout.Pan!;
-			var scaled = layout.ScaledPan;
+			var scaled = layout.ScaledPan!;
 			Assert.Equal ((layout.PanX, layout.PanY), (pan.GetX (), pan.GetY ()));
 			Assert.Equal ((layout.ScaledPanX, layout.ScaledPanY), (scaled.GetX (), scaled.GetY ()));
 			Assert.Equal (layout.ScaledPanY / layout.RealZoom, layout.PanY, 3);
