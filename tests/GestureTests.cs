@@ -182,6 +182,21 @@ namespace ZoomLayout.Tests {
 			}
 		}
 
+		class FailingOverPan : Java.Lang.Object, IOverPanRangeProvider {
+			public float GetOverPan (ZoomEngine? engine, bool horizontal) => throw new InvalidOperationException ("no range");
+		}
+
+		[Fact]
+		public void ExceptionInACSharpProviderComesBackThroughJava ()
+		{
+			var layout = Zoomed ();
+			layout.SetOverPanRange (new FailingOverPan ());
+			var e = Assert.Throws<Java.Lang.Throwable> (() => Host.Drag (layout, 1000, Host.Line (One, 10f, 0f, 1)));
+			Assert.Equal ("java.lang.RuntimeException", e.JavaClassName);
+			Assert.Contains ("InvalidOperationException: no range", e.Message);
+			Assert.Equal (2f, layout.Zoom);
+		}
+
 		[Fact]
 		public void OverPinchPassesTheRangeByTheProvidersAmountThenReturns ()
 		{

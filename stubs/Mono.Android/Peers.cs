@@ -119,8 +119,6 @@ namespace Android.Runtime {
 		/// <summary>The Java interfaces named by the Register attributes of the type's interfaces.</summary>
 		public static string [] JavaInterfaces (Type type)
 		{
-			if (type.GetCustomAttribute<RegisterAttribute> (false) != null)
-				return Array.Empty<string> ();
 			return type.GetInterfaces ()
 				.Select (i => i.GetCustomAttribute<RegisterAttribute> (false)?.Name)
 				.Where (n => n != null && n.Contains ('/'))
