@@ -1,10 +1,7 @@
 package com.telvavo.zoom;
 
 /** A point in content units: the pan of the content, independent of the zoom. */
-public final class AbsolutePoint {
-	private float x;
-	private float y;
-
+public final class AbsolutePoint extends Point {
 	public AbsolutePoint() {
 		this(0f, 0f);
 	}
@@ -14,35 +11,15 @@ public final class AbsolutePoint {
 	}
 
 	public AbsolutePoint(float x, float y) {
-		this.x = x;
-		this.y = y;
+		super(x, y);
 	}
-
-	public float getX() { return x; }
-	public float getY() { return y; }
-	public void setX(float value) { x = value; }
-	public void setY(float value) { y = value; }
-	public float component1() { return x; }
-	public float component2() { return y; }
 
 	public AbsolutePoint copy(float x, float y) {
 		return new AbsolutePoint(x, y);
 	}
 
-	public void set() {
-	}
-
 	public void set(AbsolutePoint p) {
 		set(p.x, p.y);
-	}
-
-	public void set(Number x) {
-		this.x = x.floatValue();
-	}
-
-	public void set(Number x, Number y) {
-		this.x = x.floatValue();
-		this.y = y.floatValue();
 	}
 
 	public AbsolutePoint plus(AbsolutePoint p) {
@@ -59,20 +36,5 @@ public final class AbsolutePoint {
 
 	public AbsolutePoint unaryMinus() {
 		return new AbsolutePoint(-x, -y);
-	}
-
-	@Override
-	public boolean equals(Object o) {
-		return o instanceof AbsolutePoint && ((AbsolutePoint) o).x == x && ((AbsolutePoint) o).y == y;
-	}
-
-	@Override
-	public int hashCode() {
-		return 31 * Float.hashCode(x) + Float.hashCode(y);
-	}
-
-	@Override
-	public String toString() {
-		return "AbsolutePoint(x=" + x + ", y=" + y + ")";
 	}
 }
