@@ -3,11 +3,9 @@ package android.graphics;
 
 /** Takes frames into an external texture; with no producer here, its transform stays the identity. */
 public class SurfaceTexture {
-	private final int texName;
 	private boolean released;
 
 	public SurfaceTexture(int texName) {
-		this.texName = texName;
 	}
 
 	public void updateTexImage() {

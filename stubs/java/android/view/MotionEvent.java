@@ -13,14 +13,12 @@ public final class MotionEvent {
 	public static final int ACTION_POINTER_INDEX_MASK = 0xff00;
 	public static final int ACTION_POINTER_INDEX_SHIFT = 8;
 
-	private final long downTime;
 	private final long eventTime;
 	private final int action;
 	private final float[] x;
 	private final float[] y;
 
-	private MotionEvent(long downTime, long eventTime, int action, float[] x, float[] y) {
-		this.downTime = downTime;
+	private MotionEvent(long eventTime, int action, float[] x, float[] y) {
 		this.eventTime = eventTime;
 		this.action = action;
 		this.x = x.clone();
@@ -29,17 +27,13 @@ public final class MotionEvent {
 
 	/** Android's pointer-coordinates form of obtain, with the coordinates as two arrays. */
 	public static MotionEvent obtain(long downTime, long eventTime, int action, float[] x, float[] y) {
-		return new MotionEvent(downTime, eventTime, action, x, y);
+		return new MotionEvent(eventTime, action, x, y);
 	}
 
-	public int getAction() { return action; }
 	public int getActionMasked() { return action & ACTION_MASK; }
 	public int getActionIndex() { return (action & ACTION_POINTER_INDEX_MASK) >> ACTION_POINTER_INDEX_SHIFT; }
 	public int getPointerCount() { return x.length; }
 	public float getX(int pointerIndex) { return x[pointerIndex]; }
 	public float getY(int pointerIndex) { return y[pointerIndex]; }
-	public float getX() { return x[0]; }
-	public float getY() { return y[0]; }
-	public long getDownTime() { return downTime; }
 	public long getEventTime() { return eventTime; }
 }

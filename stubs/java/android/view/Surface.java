@@ -4,14 +4,9 @@ package android.view;
 import android.graphics.SurfaceTexture;
 
 public class Surface {
-	private boolean valid = true;
-
 	public Surface(SurfaceTexture surfaceTexture) {
 	}
 
-	public boolean isValid() { return valid; }
-
 	public void release() {
-		valid = false;
 	}
 }

@@ -9,14 +9,12 @@ public class View {
 	/** One frame, as the choreographer would run animation callbacks. */
 	private static final long FRAME_MILLIS = 16;
 
-	private final Context context;
 	private int left, top, right, bottom;
 	private float pivotX, pivotY, scaleX = 1f, scaleY = 1f, translationX, translationY;
 	private ViewTreeObserver observer;
 	ViewGroup parent;
 
 	public View(Context context) {
-		this.context = context;
 	}
 
 	public View(Context context, AttributeSet attrs) {
@@ -27,7 +25,6 @@ public class View {
 		this(context);
 	}
 
-	public Context getContext() { return context; }
 	public final int getWidth() { return right - left; }
 	public final int getHeight() { return bottom - top; }
 
@@ -59,9 +56,6 @@ public class View {
 		Looper.getMainLooper().post(action, FRAME_MILLIS);
 	}
 
-	public void invalidate() {
-	}
-
 	public boolean dispatchTouchEvent(MotionEvent event) {
 		return onTouchEvent(event);
 	}
@@ -70,9 +64,7 @@ public class View {
 		return false;
 	}
 
-	public float getPivotX() { return pivotX; }
 	public void setPivotX(float value) { pivotX = value; }
-	public float getPivotY() { return pivotY; }
 	public void setPivotY(float value) { pivotY = value; }
 	public float getScaleX() { return scaleX; }
 	public void setScaleX(float value) { scaleX = value; }

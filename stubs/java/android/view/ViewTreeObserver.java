@@ -15,10 +15,6 @@ public final class ViewTreeObserver {
 		globalLayoutListeners.add(listener);
 	}
 
-	public void removeOnGlobalLayoutListener(OnGlobalLayoutListener listener) {
-		globalLayoutListeners.remove(listener);
-	}
-
 	public void dispatchOnGlobalLayout() {
 		for (OnGlobalLayoutListener listener : new ArrayList<>(globalLayoutListeners)) listener.onGlobalLayout();
 	}

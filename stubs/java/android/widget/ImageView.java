@@ -8,20 +8,20 @@ import android.util.AttributeSet;
 import android.view.View;
 
 public class ImageView extends View {
-	public enum ScaleType { MATRIX, FIT_CENTER }
+	public enum ScaleType { MATRIX }
 
-	private Drawable drawable;
 	private final Matrix imageMatrix = new Matrix();
-	private ScaleType scaleType = ScaleType.FIT_CENTER;
 
 	public ImageView(Context context, AttributeSet attrs, int defStyleAttr) {
 		super(context, attrs, defStyleAttr);
 	}
 
-	public void setImageDrawable(Drawable drawable) { this.drawable = drawable; }
-	public Drawable getDrawable() { return drawable; }
+	public void setImageDrawable(Drawable drawable) {
+	}
+
 	public void setImageMatrix(Matrix matrix) { imageMatrix.set(matrix); }
 	public Matrix getImageMatrix() { return imageMatrix; }
-	public void setScaleType(ScaleType scaleType) { this.scaleType = scaleType; }
-	public ScaleType getScaleType() { return scaleType; }
+	/** Only MATRIX is used, which the image matrix above always is. */
+	public void setScaleType(ScaleType scaleType) {
+	}
 }
