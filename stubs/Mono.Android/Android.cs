@@ -51,11 +51,7 @@ namespace Android.OS {
 namespace Android.Views {
 	[Flags]
 	public enum GravityFlags {
-		CenterHorizontal = 0x01,
-		Left = 0x03,
 		Right = 0x05,
-		CenterVertical = 0x10,
-		Center = 0x11,
 		Top = 0x30,
 		Bottom = 0x50,
 	}
@@ -64,7 +60,6 @@ namespace Android.Views {
 		Down = 0,
 		Up = 1,
 		Move = 2,
-		Cancel = 3,
 		PointerDown = 5,
 		PointerUp = 6,
 		PointerIndexShift = 8,
