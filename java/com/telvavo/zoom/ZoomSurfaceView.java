@@ -9,6 +9,9 @@ import android.util.AttributeSet;
 import android.view.MotionEvent;
 import android.view.Surface;
 import android.view.SurfaceHolder;
+import java.nio.ByteBuffer;
+import java.nio.ByteOrder;
+import java.nio.FloatBuffer;
 import java.util.ArrayList;
 import java.util.List;
 import javax.microedition.khronos.egl.EGLConfig;
@@ -28,12 +31,43 @@ public class ZoomSurfaceView extends GLSurfaceView implements GLSurfaceView.Rend
 		void onZoomSurfaceDestroyed(ZoomSurfaceView view);
 	}
 
+	private static final String VERTEX_SHADER =
+		"uniform mat4 uModelMatrix;\n" +
+		"uniform mat4 uTexMatrix;\n" +
+		"attribute vec4 aPosition;\n" +
+		"attribute vec4 aTextureCoord;\n" +
+		"varying vec2 vTextureCoord;\n" +
+		"void main() {\n" +
+		"	gl_Position = uModelMatrix * aPosition;\n" +
+		"	vTextureCoord = (uTexMatrix * aTextureCoord).xy;\n" +
+		"}\n";
+	private static final String FRAGMENT_SHADER =
+		"#extension GL_OES_EGL_image_external : require\n" +
+		"precision mediump float;\n" +
+		"varying vec2 vTextureCoord;\n" +
+		"uniform samplerExternalOES sTexture;\n" +
+		"void main() {\n" +
+		"	gl_FragColor = texture2D(sTexture, vTextureCoord);\n" +
+		"}\n";
+	/** The content quad as a triangle strip: x, y, then the texture's s, t for each corner. */
+	private static final float[] QUAD = {
+		-1f, -1f, 0f, 0f,
+		1f, -1f, 1f, 0f,
+		-1f, 1f, 0f, 1f,
+		1f, 1f, 1f, 1f,
+	};
+	private static final int STRIDE = 4 * 4;
+
 	private final ZoomEngine engine;
 	private final List<Callback> callbacks = new ArrayList<>();
 	private final float[] textureTransformMatrix = new float[16];
 	private SurfaceTexture surfaceTexture;
 	private Surface surface;
+	private final FloatBuffer quad = ByteBuffer.allocateDirect(QUAD.length * 4).order(ByteOrder.nativeOrder()).asFloatBuffer();
 	private int program;
+	private int texture;
+	private int positionLocation;
+	private int textureCoordLocation;
 
 	public ZoomSurfaceView(Context context) {
 		this(context, null);
@@ -47,6 +81,8 @@ public class ZoomSurfaceView extends GLSurfaceView implements GLSurfaceView.Rend
 				requestRender();
 			}
 		});
+		quad.put(QUAD);
+		setEGLContextClientVersion(2);
 		setRenderer(this);
 	}
 
@@ -79,11 +115,24 @@ public class ZoomSurfaceView extends GLSurfaceView implements GLSurfaceView.Rend
 	public void onSurfaceCreated(GL10 gl, EGLConfig config) {
 		int[] textures = new int[1];
 		GLES20.glGenTextures(1, textures, 0);
-		GLES20.glBindTexture(GLES11Ext.GL_TEXTURE_EXTERNAL_OES, textures[0]);
+		texture = textures[0];
+		GLES20.glBindTexture(GLES11Ext.GL_TEXTURE_EXTERNAL_OES, texture);
 		program = GLES20.glCreateProgram();
-		surfaceTexture = new SurfaceTexture(textures[0]);
+		GLES20.glAttachShader(program, compileShader(GLES20.GL_VERTEX_SHADER, VERTEX_SHADER));
+		GLES20.glAttachShader(program, compileShader(GLES20.GL_FRAGMENT_SHADER, FRAGMENT_SHADER));
+		GLES20.glLinkProgram(program);
+		positionLocation = GLES20.glGetAttribLocation(program, "aPosition");
+		textureCoordLocation = GLES20.glGetAttribLocation(program, "aTextureCoord");
+		surfaceTexture = new SurfaceTexture(texture);
 		surface = new Surface(surfaceTexture);
 		for (Callback callback : new ArrayList<>(callbacks)) callback.onZoomSurfaceCreated(this);
+	}
+
+	private static int compileShader(int type, String source) {
+		int shader = GLES20.glCreateShader(type);
+		GLES20.glShaderSource(shader, source);
+		GLES20.glCompileShader(shader);
+		return shader;
 	}
 
 	@Override
@@ -115,9 +164,18 @@ public class ZoomSurfaceView extends GLSurfaceView implements GLSurfaceView.Rend
 	}
 
 	protected void onDraw(float[] modelMatrix, float[] textureTransformMatrix) {
+		GLES20.glClearColor(0f, 0f, 0f, 1f);
+		GLES20.glClear(GLES20.GL_COLOR_BUFFER_BIT);
 		GLES20.glUseProgram(program);
 		GLES20.glUniformMatrix4fv(GLES20.glGetUniformLocation(program, "uModelMatrix"), 1, false, modelMatrix, 0);
 		GLES20.glUniformMatrix4fv(GLES20.glGetUniformLocation(program, "uTexMatrix"), 1, false, textureTransformMatrix, 0);
+		quad.position(0);
+		GLES20.glVertexAttribPointer(positionLocation, 2, GLES20.GL_FLOAT, false, STRIDE, quad);
+		GLES20.glEnableVertexAttribArray(positionLocation);
+		quad.position(2);
+		GLES20.glVertexAttribPointer(textureCoordLocation, 2, GLES20.GL_FLOAT, false, STRIDE, quad);
+		GLES20.glEnableVertexAttribArray(textureCoordLocation);
+		GLES20.glBindTexture(GLES11Ext.GL_TEXTURE_EXTERNAL_OES, texture);
 		GLES20.glDrawArrays(GLES20.GL_TRIANGLE_STRIP, 0, 4);
 	}
 

@@ -25,6 +25,9 @@ public class GLSurfaceView extends View implements SurfaceHolder.Callback {
 		super(context, attrs);
 	}
 
+	public void setEGLContextClientVersion(int version) {
+	}
+
 	public void setRenderer(Renderer renderer) {
 	}
 
