@@ -105,6 +105,18 @@ namespace ZoomLayout.Tests {
 		}
 
 		[Fact]
+		public void OneEventObjectHandedOnAgainPansEachTime ()
+		{
+			var layout = Zoomed ();
+			layout.DispatchTouchEvent (Android.Views.MotionEvent.Obtain (0, 0, Android.Views.MotionEventActions.Down, new [] { 400f }, new [] { 300f }));
+			var move = Android.Views.MotionEvent.Obtain (0, 1000, Android.Views.MotionEventActions.Move, new [] { 380f }, new [] { 300f });
+			layout.DispatchTouchEvent (move);
+			move.OffsetLocation (-20f, 0f);
+			layout.DispatchTouchEvent (move);
+			Assert.Equal (-240f, layout.ScaledPanX);
+		}
+
+		[Fact]
 		public void TwoAndThreeFingerDragsFollowTheirOwnSwitches ()
 		{
 			var cases = new ((float x, float y) [] fingers, Action<IZoomApi> off) [] {

@@ -90,6 +90,14 @@ namespace Android.Views {
 				JNIEnv.DeleteLocalRef (ys);
 			}
 		}
+
+		public unsafe void OffsetLocation (float deltaX, float deltaY)
+		{
+			var args = stackalloc JniArgumentValue [2];
+			args [0] = new JniArgumentValue (deltaX);
+			args [1] = new JniArgumentValue (deltaY);
+			_members.InstanceMethods.InvokeVirtualVoidMethod ("offsetLocation.(FF)V", this, args);
+		}
 	}
 
 	[Register ("android/view/View", DoNotGenerateAcw=true)]

@@ -31,7 +31,7 @@ abstract class Point {
 
 	@Override
 	public boolean equals(Object o) {
-		return o != null && o.getClass() == getClass() && ((Point) o).x == x && ((Point) o).y == y;
+		return o != null && o.getClass() == getClass() && Float.compare(((Point) o).x, x) == 0 && Float.compare(((Point) o).y, y) == 0;
 	}
 
 	@Override

@@ -49,7 +49,7 @@ public final class ZoomEngine implements ZoomApi {
 	private OverZoomRangeProvider overZoomRange = OverZoomRangeProvider.DEFAULT;
 	/** The frame of the running animation or fling; null when none runs. */
 	private Runnable animation;
-	private MotionEvent lastEvent;
+	private MotionEvent intercepted;
 	private boolean lastResult;
 	private float lastX, lastY, lastSpan, velocityX, velocityY;
 	private long lastTime;
@@ -224,14 +224,17 @@ public final class ZoomEngine implements ZoomApi {
 
 	/** The view's intercepted touches: the engine takes every gesture it can follow. */
 	public boolean onInterceptTouchEvent(MotionEvent ev) {
-		return onTouchEvent(ev);
+		intercepted = ev;
+		return lastResult = processTouch(ev);
 	}
 
 	public boolean onTouchEvent(MotionEvent ev) {
-		// The same event may come both through onInterceptTouchEvent and onTouchEvent.
-		if (ev == lastEvent) return lastResult;
-		lastEvent = ev;
-		return lastResult = processTouch(ev);
+		// An intercepted event comes here next, once; Android reuses one event object for later touches.
+		if (ev == intercepted) {
+			intercepted = null;
+			return lastResult;
+		}
+		return processTouch(ev);
 	}
 
 	private boolean scrollEnabled(int fingers) {

@@ -36,4 +36,12 @@ public final class MotionEvent {
 	public float getX(int pointerIndex) { return x[pointerIndex]; }
 	public float getY(int pointerIndex) { return y[pointerIndex]; }
 	public long getEventTime() { return eventTime; }
+
+	/** Moves every pointer by the same amount, as a host does to hand one event on again. */
+	public void offsetLocation(float deltaX, float deltaY) {
+		for (int i = 0; i < x.length; i++) {
+			x[i] += deltaX;
+			y[i] += deltaY;
+		}
+	}
 }
