@@ -111,7 +111,7 @@ namespace Com.Telvavo.Zoom {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.telvavo.zoom']/interface[@name='ZoomApi']/method[@name='moveToCenter']"
 		[Register ("moveToCenter", "(Ljava/lang/Float;Z)V", "GetMoveToCenter_Ljava_lang_Float_ZHandler:Com.Telvavo.Zoom.IZoomApiInvoker, ZoomLayout")]
-		void MoveToCenter (global::Java.Lang.Float? p0, bool animate);
+		void MoveToCenter (global::Java.Lang.Float? zoom, bool animate);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.telvavo.zoom']/interface[@name='ZoomApi']/method[@name='panBy']"
 		[Register ("panBy", "(FFZ)V", "GetPanBy_FFZHandler:Com.Telvavo.Zoom.IZoomApiInvoker, ZoomLayout")]

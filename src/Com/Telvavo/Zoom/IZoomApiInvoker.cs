@@ -521,29 +521,29 @@ namespace Com.Telvavo.Zoom
         }
 
         /// <summary>
-        /// p0 arrives as a boxed java.lang.Float, so it can be a null reference. GetObject then
+        /// zoom arrives as a boxed java.lang.Float, so it can be a null reference. GetObject then
         /// yields null, which is forwarded as is.
         /// </summary>
-        static void n_MoveToCenter_Ljava_lang_Float_Z(nint jnienv, nint native__this, nint native_p0, bool animate)
+        static void n_MoveToCenter_Ljava_lang_Float_Z(nint jnienv, nint native__this, nint native_zoom, bool animate)
         {
             global::Com.Telvavo.Zoom.IZoomApi __this = global::Java.Lang.Object.GetObject<global::Com.Telvavo.Zoom.IZoomApi>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             // DoNotTransfer is used because the argument reference belongs to the Java caller's
             // frame. Taking ownership would free a reference this code does not own.
-            global::Java.Lang.Float? p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Float>(native_p0, JniHandleOwnership.DoNotTransfer);
-            __this.MoveToCenter(p0, animate);
+            global::Java.Lang.Float? zoom = global::Java.Lang.Object.GetObject<global::Java.Lang.Float>(native_zoom, JniHandleOwnership.DoNotTransfer);
+            __this.MoveToCenter(zoom, animate);
         }
 
         IntPtr id_moveToCenter_Ljava_lang_Float_Z;
         /// <summary>
-        /// p0 is a java.lang.Float object, not a primitive float. A null p0 is passed to Java as a
+        /// zoom is a java.lang.Float object, not a primitive float. A null zoom is passed to Java as a
         /// null reference.
         /// </summary>
-        public unsafe void MoveToCenter(global::Java.Lang.Float? p0, bool animate)
+        public unsafe void MoveToCenter(global::Java.Lang.Float? zoom, bool animate)
         {
             if (id_moveToCenter_Ljava_lang_Float_Z == IntPtr.Zero)
                 id_moveToCenter_Ljava_lang_Float_Z = JNIEnv.GetMethodID(class_ref, "moveToCenter", "(Ljava/lang/Float;Z)V");
             JValue* __args = stackalloc JValue[2];
-            __args[0] = new JValue(p0);
+            __args[0] = new JValue(zoom);
             __args[1] = new JValue(animate);
             JNIEnv.CallVoidMethod(Handle, id_moveToCenter_Ljava_lang_Float_Z, __args);
         }
